@@ -1,0 +1,312 @@
+namespace ReportProj1
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Dispatch-only source interface: the component raises these events through IDispatch by
+    /// DispId, so each DispId must match the component's type library; the method order and names
+    /// here do not affect which event arrives.
+    /// </summary>
+    [ComImport, Guid("77677B42-1FF7-4A55-958C-C60593C79382"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IReportXEvents
+    {
+        /// <summary>
+        /// PreserveSig appears only on the parameterless events and OnKeyPress; the others use the
+        /// default HRESULT mapping, so an exception thrown by their handlers is turned into a
+        /// failure HRESULT for the component.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
+        void OnActivate();
+        [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnClick();
+        [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnCreate();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)]
+        void OnDblClick();
+        [DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDestroy();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(7)]
+        void OnDeactivate();
+        [DispId(11), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnKeyPress([In, Out] ref short Key);
+        [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnPaint();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnSelectChange([In] int aCol1, [In] int aRow1, [In] int aCol2, [In] int aRow2);
+        [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnInputChange([In] int aCol, [In] int aRow);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
+        void OnPoleLUp([In] int aIndex, [In] int aOrientation);
+        [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnPoleRDown([In] int aIndex, [In] int aOrientation, [In] int aScreenX, [In] int aScreenY);
+        [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnCellLUp([In] int aCol, [In] int aRow);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
+        void OnCellRDown([In] int aCol, [In] int aRow, [In] int aScreenX, [In] int aScreenY);
+        [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnCellDblCLick([In] int aCol, [In] int aRow);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        void OnCellChanged([In] int aCol, [In] int aRow, [In, MarshalAs(UnmanagedType.BStr)] string aCellValue);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
+        void OnCellChanging([In] int aCol, [In] int aRow, [In, MarshalAs(UnmanagedType.BStr), Out] ref string CellValue, [In, Out] ref bool CellChange);
+        [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnLeftChange([In] int aIndex);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)]
+        void OnTopChange([In] int aIndex);
+        [DispId(20), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnError([In, MarshalAs(UnmanagedType.BStr)] string aMessage);
+        [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnBeginPrintDoc([In] int aPrinter);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16)]
+        void OnEndPrintDoc([In] int aPrinter);
+        [DispId(0x17), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnSelectObject([In] int ObjectType, [In, MarshalAs(UnmanagedType.BStr)] string ObjectName);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x18)]
+        void OnObjectRDown([In] int aObjectType, [In, MarshalAs(UnmanagedType.BStr)] string aObjectName, [In] int aScreenX, [In] int aScreenY);
+        [DispId(0x19), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnButtonClick([In] int aCol, [In] int aRow, [In, MarshalAs(UnmanagedType.BStr)] string aButtonText, [In, MarshalAs(UnmanagedType.BStr), Out] ref string ButtonScript);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a)]
+        void OnAdjustedSeries([In, MarshalAs(UnmanagedType.BStr)] string aChartName, [In] int aIndex, [In] int aSeriesType, [In, MarshalAs(UnmanagedType.BStr)] string aSeriesSignText, [In, MarshalAs(UnmanagedType.BStr)] string aSeriesDataText, [In, MarshalAs(UnmanagedType.BStr)] string aSeriesCell);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)]
+        void OnDropDown([In] int aCol, [In] int aRow, [In, MarshalAs(UnmanagedType.BStr), Out] ref string ListText);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c)]
+        void OnCellLDown([In] int aCol, [In] int aRow);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d)]
+        void OnPoleLDown([In] int aIndex, [In] int aOrientation);
+    }
+
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed partial class IReportXEvents_SinkHelper : IReportXEvents
+    {
+        public void OnPoleLDown(int a, int b)
+        {
+            var handler = m_OnPoleLDownDelegate;
+            if (handler != null) handler(a, b);
+        }
+
+        public void OnCellLDown(int a, int b)
+        {
+            var handler = m_OnCellLDownDelegate;
+            if (handler != null) handler(a, b);
+        }
+
+        /// <summary>
+        /// With no handler, c goes back to the component as it came in.
+        /// </summary>
+        public void OnDropDown(int a, int b, ref string c)
+        {
+            var handler = m_OnDropDownDelegate;
+            if (handler != null) handler(a, b, ref c);
+        }
+
+        public void OnAdjustedSeries(string a, int b, int c, string d, string e, string f)
+        {
+            var handler = m_OnAdjustedSeriesDelegate;
+            if (handler != null) handler(a, b, c, d, e, f);
+        }
+
+        public void OnButtonClick(int a, int b, string c, ref string d)
+        {
+            var handler = m_OnButtonClickDelegate;
+            if (handler != null) handler(a, b, c, ref d);
+        }
+
+        public void OnObjectRDown(int a, string b, int c, int d)
+        {
+            var handler = m_OnObjectRDownDelegate;
+            if (handler != null) handler(a, b, c, d);
+        }
+
+        public void OnSelectObject(int a, string b)
+        {
+            var handler = m_OnSelectObjectDelegate;
+            if (handler != null) handler(a, b);
+        }
+
+        public void OnEndPrintDoc(int a)
+        {
+            var handler = m_OnEndPrintDocDelegate;
+            if (handler != null) handler(a);
+        }
+
+        public void OnBeginPrintDoc(int a)
+        {
+            var handler = m_OnBeginPrintDocDelegate;
+            if (handler != null) handler(a);
+        }
+
+        /// <summary>
+        /// With no OnError handler, errors reported by the component are dropped without notice.
+        /// </summary>
+        public void OnError(string a)
+        {
+            var handler = m_OnErrorDelegate;
+            if (handler != null) handler(a);
+        }
+
+        public void OnTopChange(int a)
+        {
+            var handler = m_OnTopChangeDelegate;
+            if (handler != null) handler(a);
+        }
+
+        public void OnLeftChange(int a)
+        {
+            var handler = m_OnLeftChangeDelegate;
+            if (handler != null) handler(a);
+        }
+
+        public void OnCellChanging(int a, int b, ref string c, ref bool d)
+        {
+            // Copying the field to a local before the null test keeps a handler removed on another
+            // thread between the test and the call from causing a NullReferenceException. The same
+            // pattern is used in every forwarding method.
+            var handler = m_OnCellChangingDelegate;
+            // The ref arguments are passed through, so changes a handler makes to c and d travel
+            // back to the component; with no handler they go back unchanged.
+            if (handler != null) handler(a, b, ref c, ref d);
+        }
+
+        public void OnCellChanged(int a, int b, string c)
+        {
+            var handler = m_OnCellChangedDelegate;
+            if (handler != null) handler(a, b, c);
+        }
+
+        public void OnCellDblCLick(int a, int b)
+        {
+            var handler = m_OnCellDblCLickDelegate;
+            if (handler != null) handler(a, b);
+        }
+
+        public void OnCellRDown(int a, int b, int c, int d)
+        {
+            var handler = m_OnCellRDownDelegate;
+            if (handler != null) handler(a, b, c, d);
+        }
+
+        public void OnCellLUp(int a, int b)
+        {
+            var handler = m_OnCellLUpDelegate;
+            if (handler != null) handler(a, b);
+        }
+
+        public void OnPoleRDown(int a, int b, int c, int d)
+        {
+            var handler = m_OnPoleRDownDelegate;
+            if (handler != null) handler(a, b, c, d);
+        }
+
+        public void OnPoleLUp(int a, int b)
+        {
+            var handler = m_OnPoleLUpDelegate;
+            if (handler != null) handler(a, b);
+        }
+
+        public void OnInputChange(int a, int b)
+        {
+            var handler = m_OnInputChangeDelegate;
+            if (handler != null) handler(a, b);
+        }
+
+        public void OnSelectChange(int a, int b, int c, int d)
+        {
+            var handler = m_OnSelectChangeDelegate;
+            if (handler != null) handler(a, b, c, d);
+        }
+
+        public void OnPaint()
+        {
+            var handler = m_OnPaintDelegate;
+            if (handler != null) handler();
+        }
+
+        /// <summary>
+        /// With no handler registered, a returns unchanged and the component keeps the original
+        /// key.
+        /// </summary>
+        public void OnKeyPress(ref short a)
+        {
+            var handler = m_OnKeyPressDelegate;
+            if (handler != null) handler(ref a);
+        }
+
+        public void OnDeactivate()
+        {
+            var handler = m_OnDeactivateDelegate;
+            if (handler != null) handler();
+        }
+
+        public void OnDestroy()
+        {
+            var handler = m_OnDestroyDelegate;
+            if (handler != null) handler();
+        }
+
+        public void OnDblClick()
+        {
+            var handler = m_OnDblClickDelegate;
+            if (handler != null) handler();
+        }
+
+        public void OnCreate()
+        {
+            var handler = m_OnCreateDelegate;
+            if (handler != null) handler();
+        }
+
+        public void OnClick()
+        {
+            var handler = m_OnClickDelegate;
+            if (handler != null) handler();
+        }
+
+        public void OnActivate()
+        {
+            var handler = m_OnActivateDelegate;
+            if (handler != null) handler();
+        }
+
+        /// <summary>
+        /// Internal so that only code in this assembly can create the sink.
+        /// </summary>
+        internal IReportXEvents_SinkHelper()
+        {
+            // A cookie of zero marks a sink that is not yet connected to the component.
+            m_dwCookie = 0;
+            // Every delegate starts out null, so events that arrive before a handler is set are
+            // ignored.
+            m_OnPoleLDownDelegate = null;
+            m_OnCellLDownDelegate = null;
+            m_OnDropDownDelegate = null;
+            m_OnAdjustedSeriesDelegate = null;
+            m_OnButtonClickDelegate = null;
+            m_OnObjectRDownDelegate = null;
+            m_OnSelectObjectDelegate = null;
+            m_OnEndPrintDocDelegate = null;
+            m_OnBeginPrintDocDelegate = null;
+            m_OnErrorDelegate = null;
+            m_OnTopChangeDelegate = null;
+            m_OnLeftChangeDelegate = null;
+            m_OnCellChangingDelegate = null;
+            m_OnCellChangedDelegate = null;
+            m_OnCellDblCLickDelegate = null;
+            m_OnCellRDownDelegate = null;
+            m_OnCellLUpDelegate = null;
+            m_OnPoleRDownDelegate = null;
+            m_OnPoleLUpDelegate = null;
+            m_OnInputChangeDelegate = null;
+            m_OnSelectChangeDelegate = null;
+            m_OnPaintDelegate = null;
+            m_OnKeyPressDelegate = null;
+            m_OnDeactivateDelegate = null;
+            m_OnDestroyDelegate = null;
+            m_OnDblClickDelegate = null;
+            m_OnCreateDelegate = null;
+            m_OnClickDelegate = null;
+            m_OnActivateDelegate = null;
+        }
+    }
+}
