@@ -166,7 +166,7 @@ namespace AxReportProj1 {
                 // font, so base.Font is returned instead.
                 if (((this.ocx != null) 
                             && this.PropsValid())) {
-                    return AxHost.GetFontFromIFont(this.ocx.Font);
+                    return AxHost.GetFontFromIFont(this.ocx.get_Font());
                 }
                 return base.Font;
             }
@@ -1934,9 +1934,8 @@ namespace AxReportProj1 {
         }
 
         /// <summary>
-        /// The wrapper exposes these as out but the interop call takes ref. Assigning null first
-        /// gives the ref arguments a defined value. It also means the caller sees null, not stale
-        /// data, if the state check below throws.
+        /// Assigning null first means the caller sees null, not stale data, if the state check
+        /// below throws.
         /// </summary>
         public virtual void GetObjectChart(string aChartName, out string aTitleText, out string aHorizontalText, out string aVerticalText) {
             aTitleText = null;
@@ -1945,7 +1944,7 @@ namespace AxReportProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetObjectChart", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetObjectChart(aChartName, ref aTitleText, ref aHorizontalText, ref aVerticalText);
+            this.ocx.GetObjectChart(aChartName, out aTitleText, out aHorizontalText, out aVerticalText);
         }
 
         public virtual int GetCellSign(int aCol, int aRow) {
@@ -2019,8 +2018,7 @@ namespace AxReportProj1 {
         }
 
         /// <summary>
-        /// Zeroing the out values first is required before they can be passed by ref to the
-        /// control. It also makes the documented result 0/0 if the control is absent and an
+        /// Zeroing the out values first makes the result 0/0 if the control is absent and an
         /// exception is thrown.
         /// </summary>
         public virtual void GetFrozenRow(out int frozenStart, out int frozenEnd) {
@@ -2029,11 +2027,11 @@ namespace AxReportProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFrozenRow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetFrozenRow(ref frozenStart, ref frozenEnd);
+            this.ocx.GetFrozenRow(out frozenStart, out frozenEnd);
         }
 
         /// <summary>
-        /// Same pattern as GetFrozenRow: out values are zeroed so they can be passed by ref.
+        /// Same pattern as GetFrozenRow: out values are zeroed before the state check.
         /// </summary>
         public virtual void GetFrozenCol(out int frozenStart, out int frozenEnd) {
             frozenStart = 0;
@@ -2041,7 +2039,7 @@ namespace AxReportProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFrozenCol", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetFrozenCol(ref frozenStart, ref frozenEnd);
+            this.ocx.GetFrozenCol(out frozenStart, out frozenEnd);
         }
 
         public virtual void DelChartSeries(string aChartName, int aIndex) {
@@ -2059,7 +2057,7 @@ namespace AxReportProj1 {
         }
 
         /// <summary>
-        /// All four out values get defaults (0 and nulls) so they can be passed by ref. They stay
+        /// All four out values get defaults (0 and nulls) first. They stay
         /// at these defaults if the state check throws.
         /// </summary>
         public virtual void GetChartSeries(string aChartName, int aIndex, out int seriesType, out string seriesSignText, out string seriesDataText, out string seriesCell) {
@@ -2070,7 +2068,7 @@ namespace AxReportProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetChartSeries", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetChartSeries(aChartName, aIndex, ref seriesType, ref seriesSignText, ref seriesDataText, ref seriesCell);
+            this.ocx.GetChartSeries(aChartName, aIndex, out seriesType, out seriesSignText, out seriesDataText, out seriesCell);
         }
 
         public virtual bool GetChartReadOnly(string aChartName) {
@@ -2228,7 +2226,7 @@ namespace AxReportProj1 {
         }
 
         /// <summary>
-        /// nextCol and nextRow start at 0 so they can be passed by ref to the control.
+        /// nextCol and nextRow start at 0 before the state check.
         /// </summary>
         public virtual void GetCellNextPos(int aCol, int aRow, out int nextCol, out int nextRow) {
             nextCol = 0;
@@ -2236,7 +2234,7 @@ namespace AxReportProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCellNextPos", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetCellNextPos(aCol, aRow, ref nextCol, ref nextRow);
+            this.ocx.GetCellNextPos(aCol, aRow, out nextCol, out nextRow);
         }
 
         public virtual void SetCellNextPos(int aCol, int aRow, int aNextCol, int aNextRow) {
@@ -2261,7 +2259,7 @@ namespace AxReportProj1 {
         }
 
         /// <summary>
-        /// col and row start at 0 so they can be passed by ref. The control decides what it returns
+        /// col and row start at 0 before the state check. The control decides what it returns
         /// for an alias it does not know; this wrapper adds no check.
         /// </summary>
         public virtual void GetCellCoordinate(string aAlias, out int col, out int row) {
@@ -2270,11 +2268,11 @@ namespace AxReportProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCellCoordinate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetCellCoordinate(aAlias, ref col, ref row);
+            this.ocx.GetCellCoordinate(aAlias, out col, out row);
         }
 
         /// <summary>
-        /// chartWidth and chartHeight start at 0 so they can be passed by ref to the control.
+        /// chartWidth and chartHeight start at 0 before the state check.
         /// </summary>
         public virtual void GetChartRange(string aChartName, out int chartWidth, out int chartHeight) {
             chartWidth = 0;
@@ -2282,7 +2280,7 @@ namespace AxReportProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetChartRange", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetChartRange(aChartName, ref chartWidth, ref chartHeight);
+            this.ocx.GetChartRange(aChartName, out chartWidth, out chartHeight);
         }
 
         /// <summary>
@@ -2347,7 +2345,7 @@ namespace AxReportProj1 {
         }
 
         /// <summary>
-        /// col and row are zeroed so they can be passed by ref to the control.
+        /// col and row are zeroed before the state check.
         /// </summary>
         public virtual void GetInputCell(out int col, out int row) {
             col = 0;
@@ -2355,11 +2353,11 @@ namespace AxReportProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetInputCell", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetInputCell(ref col, ref row);
+            this.ocx.GetInputCell(out col, out row);
         }
 
         /// <summary>
-        /// All four corners are zeroed so they can be passed by ref. They remain zero if ocx is
+        /// All four corners are zeroed first. They remain zero if ocx is
         /// null and the call throws.
         /// </summary>
         public virtual void GetSelectCell(out int col1, out int row1, out int col2, out int row2) {
@@ -2370,7 +2368,7 @@ namespace AxReportProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSelectCell", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetSelectCell(ref col1, ref row1, ref col2, ref row2);
+            this.ocx.GetSelectCell(out col1, out row1, out col2, out row2);
         }
 
         public virtual void SetSelectCell(int aCol1, int aRow1, int aCol2, int aRow2) {
@@ -2437,7 +2435,7 @@ namespace AxReportProj1 {
         }
 
         /// <summary>
-        /// scriptType and scriptText get defaults so they can be passed by ref to the control.
+        /// scriptType and scriptText get defaults before the state check.
         /// </summary>
         public virtual void GetCellScript(int aCol, int aRow, out int scriptType, out string scriptText) {
             scriptType = 0;
@@ -2445,7 +2443,7 @@ namespace AxReportProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCellScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetCellScript(aCol, aRow, ref scriptType, ref scriptText);
+            this.ocx.GetCellScript(aCol, aRow, out scriptType, out scriptText);
         }
 
         public virtual void SetCellScript(int aCol, int aRow, int aScriptType, string aScriptText) {
@@ -2719,7 +2717,7 @@ namespace AxReportProj1 {
         }
 
         /// <summary>
-        /// formatType and formatText get defaults so they can be passed by ref to the control.
+        /// formatType and formatText get defaults before the state check.
         /// </summary>
         public virtual void GetCellFormat(int aCol, int aRow, out int formatType, out string formatText) {
             formatType = 0;
@@ -2727,7 +2725,7 @@ namespace AxReportProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCellFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.GetCellFormat(aCol, aRow, ref formatType, ref formatText);
+            this.ocx.GetCellFormat(aCol, aRow, out formatType, out formatText);
         }
 
         public virtual void SetCellFormat(int aCol, int aRow, int aFormatType, string aFormatText) {

@@ -722,11 +722,728 @@ namespace ReportProj1
         int GetCellCode([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
         
         /// <summary>
-        /// This is the last declared member and occupies the final vtable slot of this declaration.
-        /// New members go after it only if the native interface defines them in the same order.
+        /// This is the last declared method. The properties follow it, in the order AxReportX
+        /// declares them; new members go after them only if the native interface defines them in
+        /// the same order.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(268)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetCellCaption([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        bool Visible
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        bool AutoScroll
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        bool AutoSize
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        TxActiveFormBorderStyle AxBorderStyle
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-518)]
+        string Caption
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-501)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint Color
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        bool KeyPreview
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        int PixelsPerInch
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        TxPrintScale PrintScale
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        bool Scaled
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        bool Active
+        {
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        bool DropTarget
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        string HelpFile
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        bool DoubleBuffered
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        bool AlignDisabled
+        {
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        int VisibleDockClientCount
+        {
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-514)]
+        bool Enabled
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        short Cursor
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        TxHelpType HelpType
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        string HelpKeyword
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(71)]
+        int DisplayColCount
+        {
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(72)]
+        int DisplayRowCount
+        {
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(73)]
+        bool Saved
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(74)]
+        bool SeparatorLine
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(89)]
+        int PoleWidth
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(90)]
+        int PoleHeight
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(67)]
+        int ColCount
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(68)]
+        int RowCount
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(69)]
+        int LeftCol
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(70)]
+        int TopRow
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(97)]
+        bool Painted
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(124)]
+        int EnterTo
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(125)]
+        bool MoveChart
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(126)]
+        bool UpdateChart
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(142)]
+        int PrinterIndex
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(143)]
+        int PaperSize
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(144)]
+        int PageWidth
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(145)]
+        int PageHeight
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(146)]
+        bool PrintOrientation
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(147)]
+        int PrintCopies
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(148)]
+        int LeftMargin
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(149)]
+        int TopMargin
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(150)]
+        int RightMargin
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(151)]
+        int BottomMargin
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(152)]
+        int HeaderMargin
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(153)]
+        int FooterMargin
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(154)]
+        bool PrintBorders
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(155)]
+        bool PrintBackColor
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(156)]
+        string PageFontName
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(157)]
+        int PageFontSize
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(158)]
+        string PageHeaderLeftText
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(159)]
+        string PageFooterLeftText
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(160)]
+        int LeftColCount
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(161)]
+        int TopRowCount
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(162)]
+        int RightColCount
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(163)]
+        int BottomRowCount
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(164)]
+        int PrintZoom
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(165)]
+        string PrintArea
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(166)]
+        bool PrintOrder
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(195)]
+        bool ExecuteScript
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(197)]
+        bool GridLine
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(206)]
+        bool PoleReadOnly
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(207)]
+        bool CellReadOnly
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(209)]
+        int RightWidth
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(210)]
+        int BottomHeight
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(212)]
+        int PaperSource
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(213)]
+        int CellWidth
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(214)]
+        int CellHeight
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(215)]
+        string FontName
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(216)]
+        int FontSize
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(220)]
+        string ConnectionString
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(224)]
+        string QueryFrom
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(225)]
+        string QueryWhere
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(226)]
+        string QueryHaving
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(236)]
+        int ReportType
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(237)]
+        int GroupType
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(238)]
+        bool GroupPageBreak
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(239)]
+        int ReportLeft
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(240)]
+        int ReportTop
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(245)]
+        int AlternatingColor
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(246)]
+        bool ColTotal
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(247)]
+        bool RowTotal
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(252)]
+        int PoleSelectColor
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(255)]
+        int PoleColor
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(256)]
+        int PoleSeparatorColor
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(257)]
+        int CellSeparatorColor
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(260)]
+        bool DisplayZero
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(261)]
+        int PageFontColor
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(262)]
+        bool PageFontStyleBold
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(263)]
+        bool PageFontStyleItalic
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(264)]
+        string PageHeaderCenterText
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(265)]
+        string PageFooterCenterText
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(266)]
+        string PageHeaderRightText
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(267)]
+        string PageFooterRightText
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+    }
+    
+    /// <summary>
+    /// Border style of the control's form, as AxReportX.AxBorderStyle gets and sets it.
+    /// </summary>
+    public enum TxActiveFormBorderStyle
+    {
+        afbNone = 0,
+        afbSingle = 1,
+        afbSunken = 2,
+        afbRaised = 3,
+    }
+    
+    /// <summary>
+    /// How the control scales its form when printed, as AxReportX.PrintScale gets and sets it.
+    /// </summary>
+    public enum TxPrintScale
+    {
+        poNone = 0,
+        poProportional = 1,
+        poPrintToFit = 2,
+    }
+    
+    /// <summary>
+    /// Whether help is looked up by keyword or by context, as AxReportX.HelpType gets and sets it.
+    /// </summary>
+    public enum TxHelpType
+    {
+        htKeyword = 0,
+        htContext = 1,
     }
 }

@@ -77,9 +77,115 @@ namespace ReportProj1
         void OnPoleLDown([In] int aIndex, [In] int aOrientation);
     }
 
+    /// <summary>
+    /// One delegate per IReportXEvents method, with that method's parameters; the sink helper
+    /// calls them and the event provider's add_/remove_ methods take them.
+    /// </summary>
+    public delegate void IReportXEvents_OnActivateEventHandler();
+    public delegate void IReportXEvents_OnClickEventHandler();
+    public delegate void IReportXEvents_OnCreateEventHandler();
+    public delegate void IReportXEvents_OnDblClickEventHandler();
+    public delegate void IReportXEvents_OnDestroyEventHandler();
+    public delegate void IReportXEvents_OnDeactivateEventHandler();
+    public delegate void IReportXEvents_OnKeyPressEventHandler(ref short Key);
+    public delegate void IReportXEvents_OnPaintEventHandler();
+    public delegate void IReportXEvents_OnSelectChangeEventHandler(int aCol1, int aRow1, int aCol2, int aRow2);
+    public delegate void IReportXEvents_OnInputChangeEventHandler(int aCol, int aRow);
+    public delegate void IReportXEvents_OnPoleLUpEventHandler(int aIndex, int aOrientation);
+    public delegate void IReportXEvents_OnPoleRDownEventHandler(int aIndex, int aOrientation, int aScreenX, int aScreenY);
+    public delegate void IReportXEvents_OnCellLUpEventHandler(int aCol, int aRow);
+    public delegate void IReportXEvents_OnCellRDownEventHandler(int aCol, int aRow, int aScreenX, int aScreenY);
+    public delegate void IReportXEvents_OnCellDblCLickEventHandler(int aCol, int aRow);
+    public delegate void IReportXEvents_OnCellChangedEventHandler(int aCol, int aRow, string aCellValue);
+    public delegate void IReportXEvents_OnCellChangingEventHandler(int aCol, int aRow, ref string CellValue, ref bool CellChange);
+    public delegate void IReportXEvents_OnLeftChangeEventHandler(int aIndex);
+    public delegate void IReportXEvents_OnTopChangeEventHandler(int aIndex);
+    public delegate void IReportXEvents_OnErrorEventHandler(string aMessage);
+    public delegate void IReportXEvents_OnBeginPrintDocEventHandler(int aPrinter);
+    public delegate void IReportXEvents_OnEndPrintDocEventHandler(int aPrinter);
+    public delegate void IReportXEvents_OnSelectObjectEventHandler(int ObjectType, string ObjectName);
+    public delegate void IReportXEvents_OnObjectRDownEventHandler(int aObjectType, string aObjectName, int aScreenX, int aScreenY);
+    public delegate void IReportXEvents_OnButtonClickEventHandler(int aCol, int aRow, string aButtonText, ref string ButtonScript);
+    public delegate void IReportXEvents_OnAdjustedSeriesEventHandler(string aChartName, int aIndex, int aSeriesType, string aSeriesSignText, string aSeriesDataText, string aSeriesCell);
+    public delegate void IReportXEvents_OnDropDownEventHandler(int aCol, int aRow, ref string ListText);
+    public delegate void IReportXEvents_OnCellLDownEventHandler(int aCol, int aRow);
+    public delegate void IReportXEvents_OnPoleLDownEventHandler(int aIndex, int aOrientation);
+
+    /// <summary>
+    /// The managed event view of IReportXEvents. ComEventInterface ties it to the provider, whose
+    /// add_/remove_ methods run when a handler is added to or removed from one of these events.
+    /// </summary>
+    [ComEventInterface(typeof(IReportXEvents), typeof(IReportXEvents_EventProvider))]
+    public interface IReportXEvents_Event
+    {
+        event IReportXEvents_OnActivateEventHandler OnActivate;
+        event IReportXEvents_OnClickEventHandler OnClick;
+        event IReportXEvents_OnCreateEventHandler OnCreate;
+        event IReportXEvents_OnDblClickEventHandler OnDblClick;
+        event IReportXEvents_OnDestroyEventHandler OnDestroy;
+        event IReportXEvents_OnDeactivateEventHandler OnDeactivate;
+        event IReportXEvents_OnKeyPressEventHandler OnKeyPress;
+        event IReportXEvents_OnPaintEventHandler OnPaint;
+        event IReportXEvents_OnSelectChangeEventHandler OnSelectChange;
+        event IReportXEvents_OnInputChangeEventHandler OnInputChange;
+        event IReportXEvents_OnPoleLUpEventHandler OnPoleLUp;
+        event IReportXEvents_OnPoleRDownEventHandler OnPoleRDown;
+        event IReportXEvents_OnCellLUpEventHandler OnCellLUp;
+        event IReportXEvents_OnCellRDownEventHandler OnCellRDown;
+        event IReportXEvents_OnCellDblCLickEventHandler OnCellDblCLick;
+        event IReportXEvents_OnCellChangedEventHandler OnCellChanged;
+        event IReportXEvents_OnCellChangingEventHandler OnCellChanging;
+        event IReportXEvents_OnLeftChangeEventHandler OnLeftChange;
+        event IReportXEvents_OnTopChangeEventHandler OnTopChange;
+        event IReportXEvents_OnErrorEventHandler OnError;
+        event IReportXEvents_OnBeginPrintDocEventHandler OnBeginPrintDoc;
+        event IReportXEvents_OnEndPrintDocEventHandler OnEndPrintDoc;
+        event IReportXEvents_OnSelectObjectEventHandler OnSelectObject;
+        event IReportXEvents_OnObjectRDownEventHandler OnObjectRDown;
+        event IReportXEvents_OnButtonClickEventHandler OnButtonClick;
+        event IReportXEvents_OnAdjustedSeriesEventHandler OnAdjustedSeries;
+        event IReportXEvents_OnDropDownEventHandler OnDropDown;
+        event IReportXEvents_OnCellLDownEventHandler OnCellLDown;
+        event IReportXEvents_OnPoleLDownEventHandler OnPoleLDown;
+    }
+
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class IReportXEvents_SinkHelper : IReportXEvents
     {
+        /// <summary>
+        /// The Advise cookie of this sink, and the one handler it forwards to; the others stay null.
+        /// </summary>
+        public int m_dwCookie;
+        public IReportXEvents_OnActivateEventHandler m_OnActivateDelegate;
+        public IReportXEvents_OnClickEventHandler m_OnClickDelegate;
+        public IReportXEvents_OnCreateEventHandler m_OnCreateDelegate;
+        public IReportXEvents_OnDblClickEventHandler m_OnDblClickDelegate;
+        public IReportXEvents_OnDestroyEventHandler m_OnDestroyDelegate;
+        public IReportXEvents_OnDeactivateEventHandler m_OnDeactivateDelegate;
+        public IReportXEvents_OnKeyPressEventHandler m_OnKeyPressDelegate;
+        public IReportXEvents_OnPaintEventHandler m_OnPaintDelegate;
+        public IReportXEvents_OnSelectChangeEventHandler m_OnSelectChangeDelegate;
+        public IReportXEvents_OnInputChangeEventHandler m_OnInputChangeDelegate;
+        public IReportXEvents_OnPoleLUpEventHandler m_OnPoleLUpDelegate;
+        public IReportXEvents_OnPoleRDownEventHandler m_OnPoleRDownDelegate;
+        public IReportXEvents_OnCellLUpEventHandler m_OnCellLUpDelegate;
+        public IReportXEvents_OnCellRDownEventHandler m_OnCellRDownDelegate;
+        public IReportXEvents_OnCellDblCLickEventHandler m_OnCellDblCLickDelegate;
+        public IReportXEvents_OnCellChangedEventHandler m_OnCellChangedDelegate;
+        public IReportXEvents_OnCellChangingEventHandler m_OnCellChangingDelegate;
+        public IReportXEvents_OnLeftChangeEventHandler m_OnLeftChangeDelegate;
+        public IReportXEvents_OnTopChangeEventHandler m_OnTopChangeDelegate;
+        public IReportXEvents_OnErrorEventHandler m_OnErrorDelegate;
+        public IReportXEvents_OnBeginPrintDocEventHandler m_OnBeginPrintDocDelegate;
+        public IReportXEvents_OnEndPrintDocEventHandler m_OnEndPrintDocDelegate;
+        public IReportXEvents_OnSelectObjectEventHandler m_OnSelectObjectDelegate;
+        public IReportXEvents_OnObjectRDownEventHandler m_OnObjectRDownDelegate;
+        public IReportXEvents_OnButtonClickEventHandler m_OnButtonClickDelegate;
+        public IReportXEvents_OnAdjustedSeriesEventHandler m_OnAdjustedSeriesDelegate;
+        public IReportXEvents_OnDropDownEventHandler m_OnDropDownDelegate;
+        public IReportXEvents_OnCellLDownEventHandler m_OnCellLDownDelegate;
+        public IReportXEvents_OnPoleLDownEventHandler m_OnPoleLDownDelegate;
+
         public void OnPoleLDown(int a, int b)
         {
             var handler = m_OnPoleLDownDelegate;

@@ -3,6 +3,10 @@ namespace ReportProj1 {
 	using System;
 
 	internal sealed partial class IReportXEvents_EventProvider : IDisposable {
+		private System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
+
 		/// <summary>
 		/// Looks up the control's connection point for the event interface whose IID is built below
 		/// and starts an empty helper list. Called only from the add_ methods while they hold the
@@ -1335,6 +1339,26 @@ namespace ReportProj1 {
 		/// </summary>
 		public IReportXEvents_EventProvider(object container) {
 			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer)container;
+		}
+
+		/// <summary>
+		/// Run by Dispose or by the garbage collector: unadvises every remaining helper and releases
+		/// the connection point. Failures are swallowed, as a finalizer must not throw.
+		/// </summary>
+		~IReportXEvents_EventProvider() {
+			lock(this) {
+				try {
+					if (null != this.m_ConnectionPoint) {
+						foreach (IReportXEvents_SinkHelper helper in this.m_aEventSinkHelpers) {
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						this.m_aEventSinkHelpers.Clear();
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception) {
+				}
+			}
 		}
 
 		public void Dispose() {
