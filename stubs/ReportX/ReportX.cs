@@ -62,7 +62,10 @@ namespace ReportX
             public string FontName = "宋体";
             public int FontSize = 12;
             public bool[] Style = new bool[4];
+            // Nothing that the Grid calls sets these, so they keep their defaults; the Grid reads them.
+#pragma warning disable 649
             public bool Multiline, ReadOnly;
+#pragma warning restore 649
             public THAlignment HAlign = THAlignment.aLeft;
             public TVAlignment VAlign = TVAlignment.aMiddle;
 
@@ -117,7 +120,7 @@ namespace ReportX
                 value = Math.Max(0, value);
                 while (colWidths.Count < value) colWidths.Add(DefaultWidth);
                 if (colWidths.Count > value) colWidths.RemoveRange(value, colWidths.Count - value);
-                foreach (List<Cell> row in rows) Resize(row, value);
+                foreach (List<Cell> row in rows) SizeRow(row, value);
                 merges.RemoveAll(m => m.Right - 1 > value);
                 Invalidate();
             }
@@ -129,7 +132,7 @@ namespace ReportX
             set
             {
                 value = Math.Max(0, value);
-                while (rows.Count < value) { rows.Add(Resize(new List<Cell>(), ColCount)); rowHeights.Add(DefaultHeight); }
+                while (rows.Count < value) { rows.Add(SizeRow(new List<Cell>(), ColCount)); rowHeights.Add(DefaultHeight); }
                 if (rows.Count > value) { rows.RemoveRange(value, rows.Count - value); rowHeights.RemoveRange(value, rowHeights.Count - value); }
                 merges.RemoveAll(m => m.Bottom - 1 > value);
                 Invalidate();
@@ -148,7 +151,7 @@ namespace ReportX
         /// <summary>Where Enter moves the input cell: 0 stays, 1 down, 2 right.</summary>
         public int EnterTo { get { return enterTo; } set { enterTo = value; } }
 
-        static List<Cell> Resize(List<Cell> row, int count)
+        static List<Cell> SizeRow(List<Cell> row, int count)
         {
             while (row.Count < count) row.Add(new Cell());
             if (row.Count > count) row.RemoveRange(count, row.Count - count);
@@ -391,7 +394,7 @@ namespace ReportX
         {
             if (aRow < 1 || aRow > RowCount || aCount < 1) return;
             rowHeights.InsertRange(aRow - 1, Repeat(DefaultHeight, aCount));
-            for (int i = 0; i < aCount; i++) rows.Insert(aRow - 1, Resize(new List<Cell>(), ColCount));
+            for (int i = 0; i < aCount; i++) rows.Insert(aRow - 1, SizeRow(new List<Cell>(), ColCount));
             ShiftMerges(false, aRow, aCount);
             Invalidate();
         }
@@ -504,7 +507,7 @@ namespace ReportX
             return y;
         }
 
-        Rectangle Bounds(Rectangle range)
+        Rectangle RangeBounds(Rectangle range)
         {
             return Rectangle.FromLTRB(ColLeft(range.X), RowTop(range.Y), ColLeft(range.Right), RowTop(range.Bottom));
         }
@@ -540,14 +543,14 @@ namespace ReportX
                     {
                         Rectangle m = MergeOf(c, r);
                         if (c != Math.Max(m.X, FirstCol) || r != Math.Max(m.Y, FirstRow)) continue;
-                        Rectangle box = Bounds(m);
+                        Rectangle box = RangeBounds(m);
                         if (m.X >= selC1 && m.X <= selC2 && m.Y >= selR1 && m.Y <= selR2) g.FillRectangle(selected, box);
                         DrawCell(g, At(m.X, m.Y), box);
                         if (gridLine) g.DrawRectangle(Pens.LightGray, box.X, box.Y, box.Width - 1, box.Height - 1);
                     }
             if (Valid(inC, inR))
                 using (Pen frame = new Pen(Color.Black, 2))
-                    g.DrawRectangle(frame, Bounds(MergeOf(inC, inR)));
+                    g.DrawRectangle(frame, RangeBounds(MergeOf(inC, inR)));
             g.ResetClip();
             for (int c = FirstCol; c <= ColCount && ColLeft(c) < Width; c++)
                 DrawPole(g, ColumnName(c), new Rectangle(ColLeft(c), 0, colWidths[c - 1], poleHeight));
@@ -662,15 +665,15 @@ namespace ReportX
             }
             switch (e.KeyCode)
             {
-                case Keys.Enter: if (enterTo == 1) Move(0, 1); else if (enterTo == 2) Move(1, 0); break;
-                case Keys.Up: Move(0, -1); break;
-                case Keys.Down: Move(0, 1); break;
-                case Keys.Left: Move(-1, 0); break;
-                case Keys.Right: Move(1, 0); break;
+                case Keys.Enter: if (enterTo == 1) MoveInput(0, 1); else if (enterTo == 2) MoveInput(1, 0); break;
+                case Keys.Up: MoveInput(0, -1); break;
+                case Keys.Down: MoveInput(0, 1); break;
+                case Keys.Left: MoveInput(-1, 0); break;
+                case Keys.Right: MoveInput(1, 0); break;
             }
         }
 
-        void Move(int dCol, int dRow)
+        void MoveInput(int dCol, int dRow)
         {
             if (ColCount < 1 || RowCount < 1) return;
             int c = Math.Max(1, Math.Min(ColCount, inC + dCol)), r = Math.Max(1, Math.Min(RowCount, inR + dRow));
