@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -229,7 +230,6 @@ namespace ReportX
 
         public void CutCell(int aCol1, int aRow1, int aCol2, int aRow2)
         {
-            if (!Clip(ref aCol1, ref aRow1, ref aCol2, ref aRow2)) return;
             CopyCell(aCol1, aRow1, aCol2, aRow2);
             ClearCell(aCol1, aRow1, aCol2, aRow2);
         }
@@ -368,7 +368,7 @@ namespace ReportX
         public void InsertCol(int aCol, int aCount)
         {
             if (aCol < 1 || aCol > ColCount || aCount < 1) return;
-            colWidths.InsertRange(aCol - 1, Repeat(DefaultWidth, aCount));
+            colWidths.InsertRange(aCol - 1, Enumerable.Repeat(DefaultWidth, aCount));
             foreach (List<Cell> row in rows)
                 for (int i = 0; i < aCount; i++) row.Insert(aCol - 1, new Cell());
             ShiftMerges(true, aCol, aCount);
@@ -393,7 +393,7 @@ namespace ReportX
         public void InsertRow(int aRow, int aCount)
         {
             if (aRow < 1 || aRow > RowCount || aCount < 1) return;
-            rowHeights.InsertRange(aRow - 1, Repeat(DefaultHeight, aCount));
+            rowHeights.InsertRange(aRow - 1, Enumerable.Repeat(DefaultHeight, aCount));
             for (int i = 0; i < aCount; i++) rows.Insert(aRow - 1, SizeRow(new List<Cell>(), ColCount));
             ShiftMerges(false, aRow, aCount);
             Invalidate();
@@ -412,13 +412,6 @@ namespace ReportX
         public void AppendRow(int aCount)
         {
             if (aCount >= 1) RowCount = RowCount + aCount;
-        }
-
-        static int[] Repeat(int value, int count)
-        {
-            int[] a = new int[count];
-            for (int i = 0; i < count; i++) a[i] = value;
-            return a;
         }
 
         /// <summary>
