@@ -15,6 +15,51 @@ namespace ReportProj1
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IReportX
     {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        bool Visible
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        bool AutoScroll
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        bool AutoSize
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        TxActiveFormBorderStyle AxBorderStyle
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-518)]
+        string Caption
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-501)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint Color
+        {
+            get;
+            set;
+        }
+        
         /// <summary>
         /// DispId -512 is the standard DISPID_FONT, so hosts and property browsers treat this as
         /// the control's stock Font property. The get, let and set accessors below share it and are
@@ -39,6 +84,105 @@ namespace ReportProj1
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-512)]
         void set_Font([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IFontDisp")] ref stdole.IFontDisp Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        bool KeyPreview
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        int PixelsPerInch
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        TxPrintScale PrintScale
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        bool Scaled
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        bool Active
+        {
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        bool DropTarget
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        string HelpFile
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        bool DoubleBuffered
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        bool AlignDisabled
+        {
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        int VisibleDockClientCount
+        {
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-514)]
+        bool Enabled
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        short Cursor
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        TxHelpType HelpType
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        string HelpKeyword
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
         
         /// <summary>
         /// Each int parameter is sent to COM as a 32-bit integer. The plain In attribute only
@@ -232,6 +376,60 @@ namespace ReportProj1
         [System.Runtime.InteropServices.DispIdAttribute(66)]
         void SetTimeCell([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
         
+        [System.Runtime.InteropServices.DispIdAttribute(67)]
+        int ColCount
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(68)]
+        int RowCount
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(69)]
+        int LeftCol
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(70)]
+        int TopRow
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(71)]
+        int DisplayColCount
+        {
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(72)]
+        int DisplayRowCount
+        {
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(73)]
+        bool Saved
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(74)]
+        bool SeparatorLine
+        {
+            get;
+            set;
+        }
+        
         /// <summary>
         /// The DispIds jump from 66 to 75 here. The DispIds and slot order must still match the
         /// native type library exactly.
@@ -280,6 +478,20 @@ namespace ReportProj1
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetCellValue([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
         
+        [System.Runtime.InteropServices.DispIdAttribute(89)]
+        int PoleWidth
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(90)]
+        int PoleHeight
+        {
+            get;
+            set;
+        }
+        
         /// <summary>
         /// DispIds 89, 90 and 97 are not declared in this interface. Late-bound callers get
         /// DISP_E_MEMBERNOTFOUND only if the native object also lacks them.
@@ -306,6 +518,13 @@ namespace ReportProj1
         
         [System.Runtime.InteropServices.DispIdAttribute(96)]
         void ValidatePaint();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(97)]
+        bool Painted
+        {
+            get;
+            set;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(98)]
         void SetCellExpression([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aExpression);
@@ -404,6 +623,27 @@ namespace ReportProj1
         [System.Runtime.InteropServices.DispIdAttribute(123)]
         void OpenString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aReport, [System.Runtime.InteropServices.In()] bool aCompression);
         
+        [System.Runtime.InteropServices.DispIdAttribute(124)]
+        int EnterTo
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(125)]
+        bool MoveChart
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(126)]
+        bool UpdateChart
+        {
+            get;
+            set;
+        }
+        
         /// <summary>
         /// All four values are ref with In and Out, unlike GetSelectCell. The control receives the
         /// caller's values as input and may replace them, so they act as both input and result.
@@ -465,510 +705,6 @@ namespace ReportProj1
         [System.Runtime.InteropServices.DispIdAttribute(141)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetSelectChartName();
-        
-        /// <summary>
-        /// The DispIds jump from 141 to 167 here. Vtable order is still declaration order, no
-        /// matter what the DispId values are.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(167)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetCellButtonText([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(168)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetCellButtonScript([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(169)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetCellDropText([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(170)]
-        void SetCellTextLength([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aTextLength);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(171)]
-        int GetCellTextLength([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(172)]
-        void SetCellCharCase([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aCharCase);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(173)]
-        int GetCellCharCase([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(174)]
-        void SetCellAppendDataLength([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aNoteLength);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(175)]
-        int GetCellAppendDataLength([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(176)]
-        void SetCellAppendData([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aIndex, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aAppendData);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(177)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetCellAppendData([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aIndex);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(178)]
-        void Fill([System.Runtime.InteropServices.In()] int aCol1, [System.Runtime.InteropServices.In()] int aRow1, [System.Runtime.InteropServices.In()] int aCol2, [System.Runtime.InteropServices.In()] int aRow2, [System.Runtime.InteropServices.In()] int aDirection, [System.Runtime.InteropServices.In()] int aFillType);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(179)]
-        void SetChartReadOnly([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.In()] bool aReadOnly);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(180)]
-        bool GetChartReadOnly([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName);
-        
-        /// <summary>
-        /// The series type and three BSTR results are all out-only. Each native BSTR is freed after
-        /// it is copied.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(181)]
-        void GetChartSeries([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.In()] int aIndex, out int SeriesType, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string SeriesSignText, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string SeriesDataText, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string SeriesCell);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(182)]
-        int GetChartSeriesCount([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(183)]
-        void DelChartSeries([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.In()] int aIndex);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(184)]
-        void GetFrozenCol(out int FrozenStart, out int FrozenEnd);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(185)]
-        void GetFrozenRow(out int FrozenStart, out int FrozenEnd);
-        
-        /// <summary>
-        /// The member name is kept exactly as written, because late-bound callers find members by
-        /// name through IDispatch.GetIDsOfNames. Renaming it would break those callers but not
-        /// vtable callers.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(186)]
-        void ChangeChartSeires([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.In()] int aIndex, [System.Runtime.InteropServices.In()] int aSeriesType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aSeriesSignText, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aSeriesDataText, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aSeriesCell);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(187)]
-        int GetColBestWidth([System.Runtime.InteropServices.In()] int aCol);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(188)]
-        int GetRowBestHeight([System.Runtime.InteropServices.In()] int aRow);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(189)]
-        void ExplainCellScript([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(190)]
-        bool GetColPageBreak([System.Runtime.InteropServices.In()] int aCol);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(191)]
-        bool GetRowPageBreak([System.Runtime.InteropServices.In()] int aRow);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(192)]
-        void SetPoleText([System.Runtime.InteropServices.In()] int aOrientation, [System.Runtime.InteropServices.In()] int aIndex, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aText);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(193)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetPoleText([System.Runtime.InteropServices.In()] int aOrientation, [System.Runtime.InteropServices.In()] int aIndex);
-        
-        /// <summary>
-        /// The aCancel flag is sent as a VARIANT_BOOL.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(194)]
-        void EndEditCell([System.Runtime.InteropServices.In()] bool aCancel);
-
-        [System.Runtime.InteropServices.DispIdAttribute(196)]
-        int GetCellSign([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-
-        /// <summary>
-        /// The three text results use the same names as the In parameters of ChangeObjectChart but
-        /// are out-only here.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(198)]
-        void GetObjectChart([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string aTitleText, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string aHorizontalText, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string aVerticalText);
-
-        [System.Runtime.InteropServices.DispIdAttribute(199)]
-        void ChangeObjectChart([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aTitleText, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aHorizontalText, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aVerticalText);
-
-        [System.Runtime.InteropServices.DispIdAttribute(200)]
-        void ClearCell([System.Runtime.InteropServices.In()] int aCol1, [System.Runtime.InteropServices.In()] int aRow1, [System.Runtime.InteropServices.In()] int aCol2, [System.Runtime.InteropServices.In()] int aRow2);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(201)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetAllChartName();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(202)]
-        void AddPicture([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFileName);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(203)]
-        void DelPicture();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(204)]
-        void SetCellNote([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aNoteText);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(205)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetCellNote([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-        
-        /// <summary>
-        /// The rectangle is followed by a destination cell and aCount, all sent as 32-bit ints.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(208)]
-        void CopyRangeToRange([System.Runtime.InteropServices.In()] int aCol1, [System.Runtime.InteropServices.In()] int aRow1, [System.Runtime.InteropServices.In()] int aCol2, [System.Runtime.InteropServices.In()] int aRow2, [System.Runtime.InteropServices.In()] int aToCol, [System.Runtime.InteropServices.In()] int aToRow, [System.Runtime.InteropServices.In()] int aCount);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(211)]
-        void ClearData([System.Runtime.InteropServices.In()] int aCol1, [System.Runtime.InteropServices.In()] int aRow1, [System.Runtime.InteropServices.In()] int aCol2, [System.Runtime.InteropServices.In()] int aRow2);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(217)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetCellLabel([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(218)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetRangeLabel([System.Runtime.InteropServices.In()] int aCol1, [System.Runtime.InteropServices.In()] int aRow1, [System.Runtime.InteropServices.In()] int aCol2, [System.Runtime.InteropServices.In()] int aRow2);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(219)]
-        void OpenDatabaseGuide();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(221)]
-        void AddField([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldAttribute, [System.Runtime.InteropServices.In()] int aFieldIndex);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(222)]
-        void DelField([System.Runtime.InteropServices.In()] int aFieldIndex);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(223)]
-        void ChangeField([System.Runtime.InteropServices.In()] int aFieldIndex, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldAttribute);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(227)]
-        void ClearField();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(228)]
-        void AddFieldOrder([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] bool aFieldOrder, [System.Runtime.InteropServices.In()] int aFieldIndex);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(229)]
-        void DelFieldOrder([System.Runtime.InteropServices.In()] int aFieldIndex);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(230)]
-        void OpenQuery();
-        
-        /// <summary>
-        /// The two strings are ref BSTRs with In and Out. The caller's strings are sent to the
-        /// control, and any replacement BSTR is copied back while the old one is freed by the
-        /// marshaler. Passing null sends a null BSTR.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(231)]
-        void GetField([System.Runtime.InteropServices.In()] int aFieldIndex, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FieldName, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FieldAttribute);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(232)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetAllField();
-        
-        /// <summary>
-        /// The member name is kept exactly as written for IDispatch name lookup. FieldOrder is a
-        /// VARIANT_BOOL passed both ways.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(233)]
-        void GetFeildOrder([System.Runtime.InteropServices.In()] int aFieldIndex, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FieldName, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool FieldOrder);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(234)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetAllFieldOrder();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(235)]
-        void ClearFieldOrder();
-        
-        /// <summary>
-        /// Field cells are keyed by the alias string, unlike fields and field orders, which use
-        /// aFieldIndex.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(241)]
-        void AddFieldCell([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aAlias, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] int aFieldFunction);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(242)]
-        void DelFieldCell([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aAlias);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(243)]
-        void ClearFieldCell();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(244)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetAllFieldCell();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(248)]
-        void ChangeFieldOrder([System.Runtime.InteropServices.In()] int aFieldIndex, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] bool aFieldOrder);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(249)]
-        void ChangeFieldCell([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aAlias, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] int aFieldFunction);
-        
-        /// <summary>
-        /// FieldName and FieldFunction are ref with In and Out, with the same
-        /// initialise-before-call rule as GetField.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(250)]
-        void GetFieldCell([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aAlias, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FieldName, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref int FieldFunction);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(251)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetSqlText();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(253)]
-        void SetCellSelectColor([System.Runtime.InteropServices.In()] int aColor1, [System.Runtime.InteropServices.In()] int aColor2);
-        
-        /// <summary>
-        /// Both colours are ref with In and Out, so their initial values are sent to the control
-        /// and then replaced.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(254)]
-        void GetCellSelectColor([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref int Color1, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref int Color2);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(258)]
-        void SetBarCodeCell([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aCode);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(259)]
-        int GetCellCode([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-        
-        /// <summary>
-        /// This is the last declared method. The properties follow it, in the order AxReportX
-        /// declares them; new members go after them only if the native interface defines them in
-        /// the same order.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(268)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetCellCaption([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        bool Visible
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        bool AutoScroll
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        bool AutoSize
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        TxActiveFormBorderStyle AxBorderStyle
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(-518)]
-        string Caption
-        {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(-501)]
-        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
-        uint Color
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        bool KeyPreview
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(6)]
-        int PixelsPerInch
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(7)]
-        TxPrintScale PrintScale
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(8)]
-        bool Scaled
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(9)]
-        bool Active
-        {
-            get;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(10)]
-        bool DropTarget
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(11)]
-        string HelpFile
-        {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(12)]
-        bool DoubleBuffered
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(13)]
-        bool AlignDisabled
-        {
-            get;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(14)]
-        int VisibleDockClientCount
-        {
-            get;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(-514)]
-        bool Enabled
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(15)]
-        short Cursor
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(16)]
-        TxHelpType HelpType
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(17)]
-        string HelpKeyword
-        {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(71)]
-        int DisplayColCount
-        {
-            get;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(72)]
-        int DisplayRowCount
-        {
-            get;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(73)]
-        bool Saved
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(74)]
-        bool SeparatorLine
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(89)]
-        int PoleWidth
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(90)]
-        int PoleHeight
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(67)]
-        int ColCount
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(68)]
-        int RowCount
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(69)]
-        int LeftCol
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(70)]
-        int TopRow
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(97)]
-        bool Painted
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(124)]
-        int EnterTo
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(125)]
-        bool MoveChart
-        {
-            get;
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(126)]
-        bool UpdateChart
-        {
-            get;
-            set;
-        }
         
         [System.Runtime.InteropServices.DispIdAttribute(142)]
         int PrinterIndex
@@ -1153,6 +889,111 @@ namespace ReportProj1
             set;
         }
         
+        /// <summary>
+        /// The DispIds jump from 141 to 167 here. Vtable order is still declaration order, no
+        /// matter what the DispId values are.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(167)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetCellButtonText([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(168)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetCellButtonScript([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(169)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetCellDropText([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(170)]
+        void SetCellTextLength([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aTextLength);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(171)]
+        int GetCellTextLength([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(172)]
+        void SetCellCharCase([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aCharCase);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(173)]
+        int GetCellCharCase([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(174)]
+        void SetCellAppendDataLength([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aNoteLength);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(175)]
+        int GetCellAppendDataLength([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(176)]
+        void SetCellAppendData([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aIndex, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aAppendData);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(177)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetCellAppendData([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aIndex);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(178)]
+        void Fill([System.Runtime.InteropServices.In()] int aCol1, [System.Runtime.InteropServices.In()] int aRow1, [System.Runtime.InteropServices.In()] int aCol2, [System.Runtime.InteropServices.In()] int aRow2, [System.Runtime.InteropServices.In()] int aDirection, [System.Runtime.InteropServices.In()] int aFillType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(179)]
+        void SetChartReadOnly([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.In()] bool aReadOnly);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(180)]
+        bool GetChartReadOnly([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName);
+        
+        /// <summary>
+        /// The series type and three BSTR results are all out-only. Each native BSTR is freed after
+        /// it is copied.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(181)]
+        void GetChartSeries([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.In()] int aIndex, out int SeriesType, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string SeriesSignText, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string SeriesDataText, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string SeriesCell);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(182)]
+        int GetChartSeriesCount([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(183)]
+        void DelChartSeries([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.In()] int aIndex);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(184)]
+        void GetFrozenCol(out int FrozenStart, out int FrozenEnd);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(185)]
+        void GetFrozenRow(out int FrozenStart, out int FrozenEnd);
+        
+        /// <summary>
+        /// The member name is kept exactly as written, because late-bound callers find members by
+        /// name through IDispatch.GetIDsOfNames. Renaming it would break those callers but not
+        /// vtable callers.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(186)]
+        void ChangeChartSeires([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.In()] int aIndex, [System.Runtime.InteropServices.In()] int aSeriesType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aSeriesSignText, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aSeriesDataText, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aSeriesCell);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(187)]
+        int GetColBestWidth([System.Runtime.InteropServices.In()] int aCol);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(188)]
+        int GetRowBestHeight([System.Runtime.InteropServices.In()] int aRow);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(189)]
+        void ExplainCellScript([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(190)]
+        bool GetColPageBreak([System.Runtime.InteropServices.In()] int aCol);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(191)]
+        bool GetRowPageBreak([System.Runtime.InteropServices.In()] int aRow);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(192)]
+        void SetPoleText([System.Runtime.InteropServices.In()] int aOrientation, [System.Runtime.InteropServices.In()] int aIndex, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aText);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(193)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetPoleText([System.Runtime.InteropServices.In()] int aOrientation, [System.Runtime.InteropServices.In()] int aIndex);
+        
+        /// <summary>
+        /// The aCancel flag is sent as a VARIANT_BOOL.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(194)]
+        void EndEditCell([System.Runtime.InteropServices.In()] bool aCancel);
+
         [System.Runtime.InteropServices.DispIdAttribute(195)]
         bool ExecuteScript
         {
@@ -1160,12 +1001,45 @@ namespace ReportProj1
             set;
         }
         
+        [System.Runtime.InteropServices.DispIdAttribute(196)]
+        int GetCellSign([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
+
         [System.Runtime.InteropServices.DispIdAttribute(197)]
         bool GridLine
         {
             get;
             set;
         }
+        
+        /// <summary>
+        /// The three text results use the same names as the In parameters of ChangeObjectChart but
+        /// are out-only here.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(198)]
+        void GetObjectChart([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string aTitleText, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string aHorizontalText, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string aVerticalText);
+
+        [System.Runtime.InteropServices.DispIdAttribute(199)]
+        void ChangeObjectChart([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aChartName, [System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aTitleText, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aHorizontalText, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aVerticalText);
+
+        [System.Runtime.InteropServices.DispIdAttribute(200)]
+        void ClearCell([System.Runtime.InteropServices.In()] int aCol1, [System.Runtime.InteropServices.In()] int aRow1, [System.Runtime.InteropServices.In()] int aCol2, [System.Runtime.InteropServices.In()] int aRow2);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetAllChartName();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(202)]
+        void AddPicture([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        void DelPicture();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
+        void SetCellNote([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aNoteText);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetCellNote([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
         
         [System.Runtime.InteropServices.DispIdAttribute(206)]
         bool PoleReadOnly
@@ -1181,6 +1055,12 @@ namespace ReportProj1
             set;
         }
         
+        /// <summary>
+        /// The rectangle is followed by a destination cell and aCount, all sent as 32-bit ints.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(208)]
+        void CopyRangeToRange([System.Runtime.InteropServices.In()] int aCol1, [System.Runtime.InteropServices.In()] int aRow1, [System.Runtime.InteropServices.In()] int aCol2, [System.Runtime.InteropServices.In()] int aRow2, [System.Runtime.InteropServices.In()] int aToCol, [System.Runtime.InteropServices.In()] int aToRow, [System.Runtime.InteropServices.In()] int aCount);
+        
         [System.Runtime.InteropServices.DispIdAttribute(209)]
         int RightWidth
         {
@@ -1194,6 +1074,9 @@ namespace ReportProj1
             get;
             set;
         }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(211)]
+        void ClearData([System.Runtime.InteropServices.In()] int aCol1, [System.Runtime.InteropServices.In()] int aRow1, [System.Runtime.InteropServices.In()] int aCol2, [System.Runtime.InteropServices.In()] int aRow2);
         
         [System.Runtime.InteropServices.DispIdAttribute(212)]
         int PaperSource
@@ -1232,6 +1115,17 @@ namespace ReportProj1
             set;
         }
         
+        [System.Runtime.InteropServices.DispIdAttribute(217)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetCellLabel([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(218)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetRangeLabel([System.Runtime.InteropServices.In()] int aCol1, [System.Runtime.InteropServices.In()] int aRow1, [System.Runtime.InteropServices.In()] int aCol2, [System.Runtime.InteropServices.In()] int aRow2);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(219)]
+        void OpenDatabaseGuide();
+        
         [System.Runtime.InteropServices.DispIdAttribute(220)]
         string ConnectionString
         {
@@ -1240,6 +1134,15 @@ namespace ReportProj1
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(221)]
+        void AddField([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldAttribute, [System.Runtime.InteropServices.In()] int aFieldIndex);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(222)]
+        void DelField([System.Runtime.InteropServices.In()] int aFieldIndex);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(223)]
+        void ChangeField([System.Runtime.InteropServices.In()] int aFieldIndex, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldAttribute);
         
         [System.Runtime.InteropServices.DispIdAttribute(224)]
         string QueryFrom
@@ -1267,6 +1170,44 @@ namespace ReportProj1
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(227)]
+        void ClearField();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(228)]
+        void AddFieldOrder([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] bool aFieldOrder, [System.Runtime.InteropServices.In()] int aFieldIndex);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(229)]
+        void DelFieldOrder([System.Runtime.InteropServices.In()] int aFieldIndex);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(230)]
+        void OpenQuery();
+        
+        /// <summary>
+        /// The two strings are ref BSTRs with In and Out. The caller's strings are sent to the
+        /// control, and any replacement BSTR is copied back while the old one is freed by the
+        /// marshaler. Passing null sends a null BSTR.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(231)]
+        void GetField([System.Runtime.InteropServices.In()] int aFieldIndex, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FieldName, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FieldAttribute);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(232)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetAllField();
+        
+        /// <summary>
+        /// The member name is kept exactly as written for IDispatch name lookup. FieldOrder is a
+        /// VARIANT_BOOL passed both ways.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(233)]
+        void GetFeildOrder([System.Runtime.InteropServices.In()] int aFieldIndex, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FieldName, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool FieldOrder);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(234)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetAllFieldOrder();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(235)]
+        void ClearFieldOrder();
         
         [System.Runtime.InteropServices.DispIdAttribute(236)]
         int ReportType
@@ -1303,6 +1244,23 @@ namespace ReportProj1
             set;
         }
         
+        /// <summary>
+        /// Field cells are keyed by the alias string, unlike fields and field orders, which use
+        /// aFieldIndex.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(241)]
+        void AddFieldCell([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aAlias, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] int aFieldFunction);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(242)]
+        void DelFieldCell([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aAlias);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(243)]
+        void ClearFieldCell();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(244)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetAllFieldCell();
+        
         [System.Runtime.InteropServices.DispIdAttribute(245)]
         int AlternatingColor
         {
@@ -1324,12 +1282,39 @@ namespace ReportProj1
             set;
         }
         
+        [System.Runtime.InteropServices.DispIdAttribute(248)]
+        void ChangeFieldOrder([System.Runtime.InteropServices.In()] int aFieldIndex, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] bool aFieldOrder);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(249)]
+        void ChangeFieldCell([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aAlias, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aFieldName, [System.Runtime.InteropServices.In()] int aFieldFunction);
+        
+        /// <summary>
+        /// FieldName and FieldFunction are ref with In and Out, with the same
+        /// initialise-before-call rule as GetField.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(250)]
+        void GetFieldCell([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string aAlias, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FieldName, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref int FieldFunction);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(251)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetSqlText();
+        
         [System.Runtime.InteropServices.DispIdAttribute(252)]
         int PoleSelectColor
         {
             get;
             set;
         }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(253)]
+        void SetCellSelectColor([System.Runtime.InteropServices.In()] int aColor1, [System.Runtime.InteropServices.In()] int aColor2);
+        
+        /// <summary>
+        /// Both colours are ref with In and Out, so their initial values are sent to the control
+        /// and then replaced.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(254)]
+        void GetCellSelectColor([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref int Color1, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref int Color2);
         
         [System.Runtime.InteropServices.DispIdAttribute(255)]
         int PoleColor
@@ -1351,6 +1336,12 @@ namespace ReportProj1
             get;
             set;
         }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(258)]
+        void SetBarCodeCell([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow, [System.Runtime.InteropServices.In()] int aCode);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(259)]
+        int GetCellCode([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
         
         [System.Runtime.InteropServices.DispIdAttribute(260)]
         bool DisplayZero
@@ -1415,6 +1406,14 @@ namespace ReportProj1
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
+        
+        /// <summary>
+        /// This is the last declared member and occupies the final vtable slot of this declaration.
+        /// New members go after it only if the native interface defines them in the same order.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(268)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetCellCaption([System.Runtime.InteropServices.In()] int aCol, [System.Runtime.InteropServices.In()] int aRow);
     }
     
     /// <summary>
