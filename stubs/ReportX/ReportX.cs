@@ -574,7 +574,7 @@ namespace ReportX
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            Focus();
+            if (e.Button == MouseButtons.Left) Focus();
             int c = ColAt(e.X), r = RowAt(e.Y);
             if (c < 0 || r < 0 || (c == 0 && r == 0)) return;
             if (e.Button == MouseButtons.Right)
