@@ -48,6 +48,7 @@ namespace Tests
             IReportXEvents_EventProvider provider = new IReportXEvents_EventProvider(point);
             IReportXEvents_OnSelectChangeEventHandler first = (a, b, c, d) => { };
             IReportXEvents_OnInputChangeEventHandler other = (a, b) => { };
+            provider.remove_OnSelectChange(first);
             provider.add_OnSelectChange(first);
             provider.add_OnInputChange(other);
 

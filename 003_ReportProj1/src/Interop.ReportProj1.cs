@@ -59,8 +59,9 @@ namespace ReportProj1 {
 		public void remove_OnPoleLDown(IReportXEvents_OnPoleLDownEventHandler Event) {
 			lock(this) {
 				// The helper list is created by Init and set to null when the last helper is
-				// removed. count is taken once, before any removal.
-				int count = this.m_aEventSinkHelpers.Count;
+				// removed, so before the first add and after the last remove count is 0 and
+				// nothing happens. count is taken once, before any removal.
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -119,7 +120,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnCellLDown(IReportXEvents_OnCellLDownEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -163,7 +164,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnDropDown(IReportXEvents_OnDropDownEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -208,7 +209,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnAdjustedSeries(IReportXEvents_OnAdjustedSeriesEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -252,7 +253,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnButtonClick(IReportXEvents_OnButtonClickEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -296,7 +297,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnObjectRDown(IReportXEvents_OnObjectRDownEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -340,7 +341,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnSelectObject(IReportXEvents_OnSelectObjectEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -384,7 +385,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnEndPrintDoc(IReportXEvents_OnEndPrintDocEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -429,7 +430,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnBeginPrintDoc(IReportXEvents_OnBeginPrintDocEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -473,7 +474,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnError(IReportXEvents_OnErrorEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -517,7 +518,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnTopChange(IReportXEvents_OnTopChangeEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -561,7 +562,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnLeftChange(IReportXEvents_OnLeftChangeEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -605,7 +606,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnCellChanging(IReportXEvents_OnCellChangingEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -649,7 +650,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnCellChanged(IReportXEvents_OnCellChangedEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -693,7 +694,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnCellDblCLick(IReportXEvents_OnCellDblCLickEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -737,7 +738,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnCellRDown(IReportXEvents_OnCellRDownEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -781,7 +782,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnCellLUp(IReportXEvents_OnCellLUpEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -825,7 +826,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnPoleRDown(IReportXEvents_OnPoleRDownEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -869,7 +870,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnPoleLUp(IReportXEvents_OnPoleLUpEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -913,7 +914,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnInputChange(IReportXEvents_OnInputChangeEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -957,7 +958,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnSelectChange(IReportXEvents_OnSelectChangeEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -1001,7 +1002,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnPaint(IReportXEvents_OnPaintEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -1045,7 +1046,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnKeyPress(IReportXEvents_OnKeyPressEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -1089,7 +1090,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnDeactivate(IReportXEvents_OnDeactivateEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -1133,7 +1134,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnDestroy(IReportXEvents_OnDestroyEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -1177,7 +1178,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnDblClick(IReportXEvents_OnDblClickEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -1221,7 +1222,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnCreate(IReportXEvents_OnCreateEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -1265,7 +1266,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnClick(IReportXEvents_OnClickEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
@@ -1309,7 +1310,7 @@ namespace ReportProj1 {
 		/// </summary>
 		public void remove_OnActivate(IReportXEvents_OnActivateEventHandler Event) {
 			lock(this) {
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (null == this.m_aEventSinkHelpers) ? 0 : this.m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					do {
