@@ -186,141 +186,141 @@ namespace ReportProj1
         public IReportXEvents_OnCellLDownEventHandler m_OnCellLDownDelegate;
         public IReportXEvents_OnPoleLDownEventHandler m_OnPoleLDownDelegate;
 
-        public void OnPoleLDown(int a, int b)
+        public void OnPoleLDown(int aIndex, int aOrientation)
         {
             var handler = m_OnPoleLDownDelegate;
-            if (handler != null) handler(a, b);
+            if (handler != null) handler(aIndex, aOrientation);
         }
 
-        public void OnCellLDown(int a, int b)
+        public void OnCellLDown(int aCol, int aRow)
         {
             var handler = m_OnCellLDownDelegate;
-            if (handler != null) handler(a, b);
+            if (handler != null) handler(aCol, aRow);
         }
 
         /// <summary>
-        /// With no handler, c goes back to the component as it came in.
+        /// With no handler, listText goes back to the component as it came in.
         /// </summary>
-        public void OnDropDown(int a, int b, ref string c)
+        public void OnDropDown(int aCol, int aRow, ref string listText)
         {
             var handler = m_OnDropDownDelegate;
-            if (handler != null) handler(a, b, ref c);
+            if (handler != null) handler(aCol, aRow, ref listText);
         }
 
-        public void OnAdjustedSeries(string a, int b, int c, string d, string e, string f)
+        public void OnAdjustedSeries(string aChartName, int aIndex, int aSeriesType, string aSeriesSignText, string aSeriesDataText, string aSeriesCell)
         {
             var handler = m_OnAdjustedSeriesDelegate;
-            if (handler != null) handler(a, b, c, d, e, f);
+            if (handler != null) handler(aChartName, aIndex, aSeriesType, aSeriesSignText, aSeriesDataText, aSeriesCell);
         }
 
-        public void OnButtonClick(int a, int b, string c, ref string d)
+        public void OnButtonClick(int aCol, int aRow, string aButtonText, ref string buttonScript)
         {
             var handler = m_OnButtonClickDelegate;
-            if (handler != null) handler(a, b, c, ref d);
+            if (handler != null) handler(aCol, aRow, aButtonText, ref buttonScript);
         }
 
-        public void OnObjectRDown(int a, string b, int c, int d)
+        public void OnObjectRDown(int aObjectType, string aObjectName, int aScreenX, int aScreenY)
         {
             var handler = m_OnObjectRDownDelegate;
-            if (handler != null) handler(a, b, c, d);
+            if (handler != null) handler(aObjectType, aObjectName, aScreenX, aScreenY);
         }
 
-        public void OnSelectObject(int a, string b)
+        public void OnSelectObject(int objectType, string objectName)
         {
             var handler = m_OnSelectObjectDelegate;
-            if (handler != null) handler(a, b);
+            if (handler != null) handler(objectType, objectName);
         }
 
-        public void OnEndPrintDoc(int a)
+        public void OnEndPrintDoc(int aPrinter)
         {
             var handler = m_OnEndPrintDocDelegate;
-            if (handler != null) handler(a);
+            if (handler != null) handler(aPrinter);
         }
 
-        public void OnBeginPrintDoc(int a)
+        public void OnBeginPrintDoc(int aPrinter)
         {
             var handler = m_OnBeginPrintDocDelegate;
-            if (handler != null) handler(a);
+            if (handler != null) handler(aPrinter);
         }
 
         /// <summary>
         /// With no OnError handler, errors reported by the component are dropped without notice.
         /// </summary>
-        public void OnError(string a)
+        public void OnError(string aMessage)
         {
             var handler = m_OnErrorDelegate;
-            if (handler != null) handler(a);
+            if (handler != null) handler(aMessage);
         }
 
-        public void OnTopChange(int a)
+        public void OnTopChange(int aIndex)
         {
             var handler = m_OnTopChangeDelegate;
-            if (handler != null) handler(a);
+            if (handler != null) handler(aIndex);
         }
 
-        public void OnLeftChange(int a)
+        public void OnLeftChange(int aIndex)
         {
             var handler = m_OnLeftChangeDelegate;
-            if (handler != null) handler(a);
+            if (handler != null) handler(aIndex);
         }
 
-        public void OnCellChanging(int a, int b, ref string c, ref bool d)
+        public void OnCellChanging(int aCol, int aRow, ref string cellValue, ref bool cellChange)
         {
             // Copying the field to a local before the null test keeps a handler removed on another
             // thread between the test and the call from causing a NullReferenceException. The same
             // pattern is used in every forwarding method.
             var handler = m_OnCellChangingDelegate;
-            // The ref arguments are passed through, so changes a handler makes to c and d travel
-            // back to the component; with no handler they go back unchanged.
-            if (handler != null) handler(a, b, ref c, ref d);
+            // The ref arguments are passed through, so changes a handler makes to cellValue and
+            // cellChange travel back to the component; with no handler they go back unchanged.
+            if (handler != null) handler(aCol, aRow, ref cellValue, ref cellChange);
         }
 
-        public void OnCellChanged(int a, int b, string c)
+        public void OnCellChanged(int aCol, int aRow, string aCellValue)
         {
             var handler = m_OnCellChangedDelegate;
-            if (handler != null) handler(a, b, c);
+            if (handler != null) handler(aCol, aRow, aCellValue);
         }
 
-        public void OnCellDblCLick(int a, int b)
+        public void OnCellDblCLick(int aCol, int aRow)
         {
             var handler = m_OnCellDblCLickDelegate;
-            if (handler != null) handler(a, b);
+            if (handler != null) handler(aCol, aRow);
         }
 
-        public void OnCellRDown(int a, int b, int c, int d)
+        public void OnCellRDown(int aCol, int aRow, int aScreenX, int aScreenY)
         {
             var handler = m_OnCellRDownDelegate;
-            if (handler != null) handler(a, b, c, d);
+            if (handler != null) handler(aCol, aRow, aScreenX, aScreenY);
         }
 
-        public void OnCellLUp(int a, int b)
+        public void OnCellLUp(int aCol, int aRow)
         {
             var handler = m_OnCellLUpDelegate;
-            if (handler != null) handler(a, b);
+            if (handler != null) handler(aCol, aRow);
         }
 
-        public void OnPoleRDown(int a, int b, int c, int d)
+        public void OnPoleRDown(int aIndex, int aOrientation, int aScreenX, int aScreenY)
         {
             var handler = m_OnPoleRDownDelegate;
-            if (handler != null) handler(a, b, c, d);
+            if (handler != null) handler(aIndex, aOrientation, aScreenX, aScreenY);
         }
 
-        public void OnPoleLUp(int a, int b)
+        public void OnPoleLUp(int aIndex, int aOrientation)
         {
             var handler = m_OnPoleLUpDelegate;
-            if (handler != null) handler(a, b);
+            if (handler != null) handler(aIndex, aOrientation);
         }
 
-        public void OnInputChange(int a, int b)
+        public void OnInputChange(int aCol, int aRow)
         {
             var handler = m_OnInputChangeDelegate;
-            if (handler != null) handler(a, b);
+            if (handler != null) handler(aCol, aRow);
         }
 
-        public void OnSelectChange(int a, int b, int c, int d)
+        public void OnSelectChange(int aCol1, int aRow1, int aCol2, int aRow2)
         {
             var handler = m_OnSelectChangeDelegate;
-            if (handler != null) handler(a, b, c, d);
+            if (handler != null) handler(aCol1, aRow1, aCol2, aRow2);
         }
 
         public void OnPaint()
@@ -330,13 +330,13 @@ namespace ReportProj1
         }
 
         /// <summary>
-        /// With no handler registered, a returns unchanged and the component keeps the original
+        /// With no handler registered, key returns unchanged and the component keeps the original
         /// key.
         /// </summary>
-        public void OnKeyPress(ref short a)
+        public void OnKeyPress(ref short key)
         {
             var handler = m_OnKeyPressDelegate;
-            if (handler != null) handler(ref a);
+            if (handler != null) handler(ref key);
         }
 
         public void OnDeactivate()
