@@ -143,7 +143,7 @@ namespace AxReportProj1 {
                 }
                 // An OLE_COLOR can refer to a system colour. GetColorFromOleColor maps that case
                 // to the matching known Color instead of a raw RGB value.
-                return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(this.ocx.Color)));
+                return AxHost.GetColorFromOleColor(this.ocx.Color);
             }
             set {
                 if ((this.ocx == null)) {

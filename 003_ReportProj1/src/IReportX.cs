@@ -11,7 +11,7 @@ namespace ReportProj1
     /// the native interface has them at the same position.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("085A18B9-0A4C-42F5-B171-4A1BE00D6CB3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IReportX
     {

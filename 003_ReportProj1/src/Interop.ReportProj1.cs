@@ -8,17 +8,16 @@ namespace ReportProj1 {
 		private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
 
 		/// <summary>
-		/// Looks up the control's connection point for the event interface whose IID is built below
-		/// and starts an empty helper list. Called only from the add_ methods while they hold the
-		/// lock.
+		/// Looks up the control's connection point for the IReportXEvents interface and starts an
+		/// empty helper list. Called only from the add_ methods while they hold the lock.
 		/// </summary>
 		private void Init() {
-			System.Guid guid = new Guid(new byte[] {0x42, 0x7b, 0x67, 0x77, 0xf7, 0x1f, 0x55, 0x4a, 0x95, 0x8c, 0xc6, 0x5, 0x93, 0xc7, 0x93, 0x82});
+			System.Guid guid = typeof(IReportXEvents).GUID;
 			System.Runtime.InteropServices.UCOMIConnectionPoint p;
 			// A failing HRESULT comes back as an exception before m_ConnectionPoint is assigned,
 			// so it stays null and a later add tries the lookup again.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out p);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)p;
+			this.m_ConnectionPoint = p;
 			// Each Init starts a new list. Any previous list was cleared together with the
 			// connection point.
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
